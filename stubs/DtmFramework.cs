@@ -1,5 +1,5 @@
 // Stand-in for the DTM framework that the DTM is built on, which can't be had here: only the members that the
-// DTM uses. The command executor stands in HartCommandExecutor.cs.
+// DTM uses. The stand-in for the command executor is in HartCommandExecutor.cs.
 
 using System;
 using System.Collections.Generic;
