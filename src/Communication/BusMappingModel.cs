@@ -52,9 +52,8 @@ namespace BrareVel.GDRD8X.Dtm.Communication
             // The cast assumes HartCommands is a List; any other collection type throws
             // InvalidCastException here. The executor gets a read-only view, so it cannot add or
             // remove registered commands.
-            HartCommandExecutor hartCommandExecutor = new HartCommandExecutor(deviceModel, workingCopy,
+            return new HartCommandExecutor(deviceModel, workingCopy,
                               ((List<HartCommand>)HartCommands).AsReadOnly(), null);
-            return hartCommandExecutor;
         }
     }
 }
